@@ -1,0 +1,6 @@
+namespace RenveBex.Torque.Core
+{
+    public class TorqueObject
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace RenveBex.Torque.Lighting
+{
+    public class Light
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace RenveBex.Torque.Materials.ClipMap
+{
+    public class ClipMap
+    {
+    }
+}
