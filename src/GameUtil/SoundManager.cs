@@ -1,4 +1,3 @@
-using RenveBex.Torque.Core;
 using RenveBex.Torque.Lighting;
 
 namespace RenveBex.Torque.GameUtil
